@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class scoreShow : MonoBehaviour
+{
+    public scoreShow()
+    {
+    }
+
+    public virtual void Score(int sco)
+    {
+        // Integer maths picks one digit: div=100, sco=347 gives 4. div must be at least 10.
+        b = ((int)(Mathf.Floor((float)(sco % div / (div / 10)))));
+    }
+}
