@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class scoreShow : MonoBehaviour
 {
+    public int div;
+    public int b;
+
     public scoreShow()
     {
     }
