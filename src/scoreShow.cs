@@ -14,6 +14,6 @@ public partial class scoreShow : MonoBehaviour
     public virtual void Score(int sco)
     {
         // Integer maths picks one digit: div=100, sco=347 gives 4. div must be at least 10.
-        b = ((int)(Mathf.Floor((float)(sco % div / (div / 10)))));
+        b = (int)Mathf.Floor(sco % div / (div / 10));
     }
 }
